@@ -1,0 +1,43 @@
+using System;
+
+namespace BravoLio
+{
+    class BMIUI
+    {
+        BMI b = new BMI();
+        public static double weightInPounds;
+        public static double heightInInches;
+
+        /// <summary>
+        /// Order matters: both static inputs must be set before CalculateBMI reads them.
+        /// </summary>
+        public void BMIMainModule()
+        {
+            UserDirections();
+            RequestUserData();
+            DisplayResults();
+            b.CalculateBMI();
+            b.ObtainWeightSize();
+        }
+
+        public void DisplayResults()
+        {
+             Console.WriteLine("\n\n\n\nFor your height of {0:0.0} and your weight of {1:0.0} pounds;\n\n", heightInInches, weightInPounds);
+        }
+
+        public void RequestUserData()
+        {
+            Console.Write("Please enter your current height in inches: \t");
+            // Double.Parse throws FormatException on non-numeric input, which ends the program.
+            heightInInches = Double.Parse(Console.ReadLine());
+            Console.Write("Please enter your current weight in lbs: \t");
+            weightInPounds = Double.Parse(Console.ReadLine());
+        }
+
+        public void UserDirections()
+        {
+            Console.WriteLine("\n\nThis program will calulate your Body Mass Index (BMI)\nusing your height and weight.\n\n");
+        }
+
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace BravoLio.Tests
+{
+    // Console is process-wide, so every test that swaps Console.In/Out stays in this one class.
+    public class ConsoleJobTests
+    {
+        static string Run(string input, Action job)
+        {
+            var output = new StringWriter();
+            Console.SetIn(new StringReader(input));
+            Console.SetOut(output);
+            job();
+            return output.ToString();
+        }
+
+        [Fact]
+        public void DisplayInfoPrintsAssignmentAndDate()
+        {
+            string printed = Run("", () => new Display().DisplayInfo("BMI Assignment"));
+
+            Assert.Contains("Assignment:\tBMI Assignment", printed);
+            Assert.Contains(DateTime.Today.ToShortDateString(), printed);
+        }
+
+        [Fact]
+        public void BMIMainModulePrintsIndexAndStatus()
+        {
+            string printed = Run("70\n150\n\n", () => new BMIUI().BMIMainModule());
+
+            Assert.Contains("For your height of 70.0 and your weight of 150.0 pounds", printed);
+            Assert.Contains("Your Body Mass Index (BMI) is: \t\t21.5", printed);
+            Assert.Contains("weight status of: \tnormal", printed);
+        }
+
+        [Theory]
+        [InlineData(17, "underweight")]
+        [InlineData(22, "normal")]
+        [InlineData(27, "overweight")]
+        [InlineData(35, "Obese")]
+        public void ObtainWeightSizePrintsStatusOfIndex(double index, string status)
+        {
+            BMI.bodyMassIndex = index;
+
+            string printed = Run("\n", () => new BMI().ObtainWeightSize());
+
+            Assert.Equal("Which gives you a weight status of: \t" + status, printed);
+        }
+
+        [Fact]
+        public void NonNumericHeightThrowsFormatException()
+        {
+            Assert.Throws<FormatException>(() => Run("abc\n150\n\n", () => new BMIUI().BMIMainModule()));
+        }
+    }
+}

@@ -20,7 +20,7 @@ namespace BravoLio
         /// </summary>
         public void ObtainWeightSize()
         {
-           if (bodyMassIndex > 30) 
+           if (bodyMassIndex >= 30) 
               {
                   Console.Write("Which gives you a weight status of: \tObese");
                   // Waits for Enter so the result stays on screen before the program exits.
@@ -28,7 +28,7 @@ namespace BravoLio
               }
 
 
-            if (bodyMassIndex > 25 && bodyMassIndex < 30)
+            if (bodyMassIndex >= 25 && bodyMassIndex < 30)
             {
                 Console.Write("Which gives you a weight status of: \toverweight");
                 Console.ReadLine();
@@ -41,7 +41,7 @@ namespace BravoLio
                 Console.ReadLine();
             }
 
-            if (bodyMassIndex < 25 && bodyMassIndex > 18.5)
+            if (bodyMassIndex < 25 && bodyMassIndex >= 18.5)
 
             {
                 Console.Write("Which gives you a weight status of: \tnormal");

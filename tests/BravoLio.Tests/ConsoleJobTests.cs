@@ -39,6 +39,9 @@ namespace BravoLio.Tests
         [InlineData(17, "underweight")]
         [InlineData(22, "normal")]
         [InlineData(27, "overweight")]
+        [InlineData(18.5, "normal")]
+        [InlineData(25, "overweight")]
+        [InlineData(30, "Obese")]
         [InlineData(35, "Obese")]
         public void ObtainWeightSizePrintsStatusOfIndex(double index, string status)
         {

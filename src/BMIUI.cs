@@ -28,10 +28,12 @@ namespace BravoLio
         public void RequestUserData()
         {
             Console.Write("Please enter your current height in inches: \t");
-            // Double.Parse throws FormatException on non-numeric input, which ends the program.
-            heightInInches = Double.Parse(Console.ReadLine());
+            // Non-numeric text or an empty line asks again; only the end of input ends the program.
+            while (!Double.TryParse(Console.ReadLine() ?? throw new System.IO.EndOfStreamException(), out heightInInches))
+                Console.Write("Please enter your current height in inches: \t");
             Console.Write("Please enter your current weight in lbs: \t");
-            weightInPounds = Double.Parse(Console.ReadLine());
+            while (!Double.TryParse(Console.ReadLine() ?? throw new System.IO.EndOfStreamException(), out weightInPounds))
+                Console.Write("Please enter your current weight in lbs: \t");
         }
 
         public void UserDirections()

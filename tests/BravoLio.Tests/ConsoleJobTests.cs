@@ -53,9 +53,19 @@ namespace BravoLio.Tests
         }
 
         [Fact]
-        public void NonNumericHeightThrowsFormatException()
+        public void NonNumericOrEmptyInputIsAskedAgain()
         {
-            Assert.Throws<FormatException>(() => Run("abc\n150\n\n", () => new BMIUI().BMIMainModule()));
+            string printed = Run("abc\n\n70\nx\n150\n\n", () => new BMIUI().BMIMainModule());
+
+            Assert.Equal(3, printed.Split("height in inches:").Length - 1);
+            Assert.Equal(2, printed.Split("weight in lbs:").Length - 1);
+            Assert.Contains("Your Body Mass Index (BMI) is: \t\t21.5", printed);
+        }
+
+        [Fact]
+        public void EndOfInputEndsTheProgram()
+        {
+            Assert.Throws<EndOfStreamException>(() => Run("abc\n", () => new BMIUI().BMIMainModule()));
         }
     }
 }

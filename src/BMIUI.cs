@@ -27,13 +27,13 @@ namespace BravoLio
 
         public void RequestUserData()
         {
-            Console.Write("Please enter your current height in inches: \t");
             // Non-numeric text or an empty line asks again; only the end of input ends the program.
-            while (!Double.TryParse(Console.ReadLine() ?? throw new System.IO.EndOfStreamException(), out heightInInches))
+            do
                 Console.Write("Please enter your current height in inches: \t");
-            Console.Write("Please enter your current weight in lbs: \t");
-            while (!Double.TryParse(Console.ReadLine() ?? throw new System.IO.EndOfStreamException(), out weightInPounds))
+            while (!Double.TryParse(Console.ReadLine() ?? throw new System.IO.EndOfStreamException(), out heightInInches));
+            do
                 Console.Write("Please enter your current weight in lbs: \t");
+            while (!Double.TryParse(Console.ReadLine() ?? throw new System.IO.EndOfStreamException(), out weightInPounds));
         }
 
         public void UserDirections()

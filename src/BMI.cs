@@ -18,7 +18,7 @@ namespace BravoLio
         /// <summary>
         /// Reads the static index set by CalculateBMI, so that must run first.
         /// </summary>
-        public void ObtainWeightSize()
+        public void DisplayWeightStatus()
         {
            if (bodyMassIndex >= 30) 
               {

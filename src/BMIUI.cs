@@ -17,7 +17,7 @@ namespace BravoLio
             RequestUserData();
             DisplayResults();
             b.CalculateBMI();
-            b.ObtainWeightSize();
+            b.DisplayWeightStatus();
         }
 
         public void DisplayResults()

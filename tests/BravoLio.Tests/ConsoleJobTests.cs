@@ -43,11 +43,11 @@ namespace BravoLio.Tests
         [InlineData(25, "overweight")]
         [InlineData(30, "Obese")]
         [InlineData(35, "Obese")]
-        public void ObtainWeightSizePrintsStatusOfIndex(double index, string status)
+        public void DisplayWeightStatusPrintsStatusOfIndex(double index, string status)
         {
             BMI.bodyMassIndex = index;
 
-            string printed = Run("\n", () => new BMI().ObtainWeightSize());
+            string printed = Run("\n", () => new BMI().DisplayWeightStatus());
 
             Assert.Equal("Which gives you a weight status of: \t" + status, printed);
         }
